@@ -8,7 +8,7 @@ namespace ExpressaoLambda_Get
         public string Nome { get; set; } = "Pedro Henrique";
         public string SobreNome { get; set; } = "Souza";
 
-        public string NomeCompleto => new string((Nome + " " + SobreNome).ToArray().ToArray()); 
+        public string NomeCompleto => Nome + " " + SobreNome;
         public string NomeReverso => new string(NomeCompleto.Reverse().ToArray());
 
     }
